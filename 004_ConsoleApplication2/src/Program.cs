@@ -1,0 +1,36 @@
+using System;
+
+namespace ConsoleApplication2
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            WordSearch wordSearch = new WordSearch();
+
+            Console.WriteLine("Insert text: ");
+            string nonsense = Console.ReadLine();
+
+            // Handlers run in the order they are added, so the output is the replaced text, then
+            // Base64, then the scrambled text.
+            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.WordReplace.ReplaceTo);
+            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.Base64Encoder.Encode);
+            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.Randomizer.Random);
+
+
+            // Handlers must be attached before this call, since Search raises the event straight
+            // away.
+            wordSearch.Search(nonsense);
+
+            // Keeps the console window open until Enter is pressed.
+            Console.ReadLine();
+        }
+
+        public static void DoThing(Action<string> function, string input)
+        {
+            function(input);
+        }
+
+
+    }
+}
