@@ -34,8 +34,8 @@ namespace TestPrototype
 
                 var replacer = new WordReplacer();
 
-                // Reuses the finder's handler, so the replaced line prints exactly like the "not
-                // found" message.
+                // Reuses the finder's handler, so the replaced line prints exactly like the "found"
+                // message.
                 replacer.ReplaceWordEvent += wordFinder_FoundWordEvent;
                 replacer.ReplaceWord(Tuple.Create(input, "gobbledygook", "balderdash"));
             }

@@ -8,15 +8,15 @@ namespace TestPrototype
 
         public bool FindWord((string bufferData, string wordToFind) tuple)
         {
-            // The event fires only when the word is absent, despite its name and message; an empty
-            // word always counts as present.
+            // The event fires only when the word is present; an empty word always counts as
+            // present.
             if(!tuple.bufferData.Contains(tuple.wordToFind))
             {
-                var args = new CustomEventArgs("Found nonsense!");
-                OnFoundWordEvent(args);
                 return false;
             }
 
+            var args = new CustomEventArgs("Found nonsense!");
+            OnFoundWordEvent(args);
             return true;
         }
 
