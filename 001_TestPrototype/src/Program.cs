@@ -12,8 +12,8 @@ namespace TestPrototype
 
             // get some input
             Console.WriteLine($"Please enter a line of text:");
-            // ReadLine returns null at end of input, which makes FindWord throw.
-            var input = Console.ReadLine();
+            // ReadLine returns null at end of input, which is taken as an empty line.
+            var input = Console.ReadLine() ?? "";
             // Only this word triggers the encode-and-replace branch; matching is case-sensitive
             // ordinal.
             var tuple = (input, "gobbledygook");

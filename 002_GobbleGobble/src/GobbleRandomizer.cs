@@ -15,9 +15,9 @@ namespace GobbleGobble
 
         private void RandomizeNonsense(object sender, GobbleEventArgs e)
         {
-            // Each shuffled letter gets a key from its own Random; letters sharing a seed get
-            // equal keys and stay in order.
-            var randomized = e.Nonsense.ToCharArray().OrderBy(x => new Random().Next()).ToArray();
+            // Each shuffled letter gets a key from one shared Random, so the keys differ and the
+            // sort shuffles the letters.
+            var randomized = e.Nonsense.ToCharArray().OrderBy(x => Random.Shared.Next()).ToArray();
             // Replace swaps every occurrence of the word, and all of them receive the same
             // shuffled spelling.
             _onComplete.Invoke(e.Sentence.Replace(e.Nonsense, new string(randomized)));

@@ -16,7 +16,7 @@ namespace GobbledyGook
             initializer.Initialize(searcher, WriteLine);
 
             Console.Write("Enter input string:\n> ");
-            string input = Console.ReadLine();
+            string input = Console.ReadLine() ?? "";
             Console.Write("Enter phrase to find (default: gobbledygook):\n> ");
             string phrase = Console.ReadLine();
             Console.WriteLine();

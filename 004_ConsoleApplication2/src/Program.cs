@@ -9,7 +9,7 @@ namespace ConsoleApplication2
             WordSearch wordSearch = new WordSearch();
 
             Console.WriteLine("Insert text: ");
-            string nonsense = Console.ReadLine();
+            string nonsense = Console.ReadLine() ?? "";
 
             // Handlers run in the order they are added, so the output is the replaced text, then
             // Base64, then the scrambled text.
