@@ -13,9 +13,9 @@ namespace ConsoleApplication2
 
             // Handlers run in the order they are added, so the output is the replaced text, then
             // Base64, then the scrambled text.
-            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.WordReplace.ReplaceTo);
-            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.Base64Encoder.Encode);
-            wordSearch.OnFoundNonsense += new ConsoleApplication2.WordSearch.FoundNonsenseEventHandler(ConsoleApplication2.Randomizer.Random);
+            wordSearch.OnFoundNonsense += WordReplace.ReplaceTo;
+            wordSearch.OnFoundNonsense += Base64Encoder.Encode;
+            wordSearch.OnFoundNonsense += Randomizer.Random;
 
 
             // Handlers must be attached before this call, since Search raises the event straight
