@@ -12,8 +12,8 @@ namespace ConsoleApplication2
             string required = "gobbledygook";
             // IndexOf returns -1 when the word is absent, so any value of zero or more means
             // found.
-            int count = input.IndexOf(required);
-            if(count>=0)
+            int index = input.IndexOf(required);
+            if(index>=0)
             {
                 Console.WriteLine("found nonsense");
                 // Listeners receive the whole input line, not just the matched word.
