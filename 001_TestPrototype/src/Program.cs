@@ -30,7 +30,7 @@ namespace TestPrototype
                 converter.Base64ConverterHandlerEvent += base64Converter_Base64ConverterHandlerEvent;
                 // The encoded text is printed by the subscribed handler, so the returned value is
                 // not needed here.
-                var encoded = converter.Convert(input);
+                converter.Convert(input);
 
                 var replacer = new WordReplacer();
 
