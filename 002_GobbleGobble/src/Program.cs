@@ -10,18 +10,18 @@ namespace GobbleGobble
             while (true)
             {
                 // A fresh searcher each round keeps listeners from piling up across sentences.
-                GobbleSearcher gsm = new GobbleSearcher("gobbledygook");
+                GobbleSearcher searcher = new GobbleSearcher("gobbledygook");
                 Console.Write("> ");
                 var input = Console.ReadLine();
                 // ReadLine returns null at end of input, so piped input ends the loop too.
                 if (input == null || input.Equals("0")) return;
 
                 // Subscribed first, so the announcement prints before the other listeners' output.
-                gsm.Gobbled += (sender, eArgs) => Console.WriteLine("Found Nonsense!");
-                GobbleEncoder encoder = new GobbleEncoder(gsm, Console.WriteLine);
-                GobbleReplacer replacer = new GobbleReplacer(gsm, "balderdash", Console.WriteLine);
-                GobbleRandomizer randomizer = new GobbleRandomizer(gsm, Console.WriteLine);
-                gsm.GobbleSearch(input);
+                searcher.Gobbled += (sender, eArgs) => Console.WriteLine("Found Nonsense!");
+                GobbleEncoder encoder = new GobbleEncoder(searcher, Console.WriteLine);
+                GobbleReplacer replacer = new GobbleReplacer(searcher, "balderdash", Console.WriteLine);
+                GobbleRandomizer randomizer = new GobbleRandomizer(searcher, Console.WriteLine);
+                searcher.GobbleSearch(input);
             }
         }
     }
